@@ -6,9 +6,6 @@ namespace NetAddress{
     public partial class NetAddress
     {
 
-    private static readonly Fujitsu.COBOL.Runtime.ProgramControl.LIA __LIA;
-    [System.ThreadStatic]
-    private static Fujitsu.COBOL.Runtime.ProgramControl.ILI[] __aILI;
     private string Address_In_5bb3b14;
     private string CSZ_In_5bb3be0;
     private string Capitalization_5bb3cac;
@@ -20,6 +17,39 @@ namespace NetAddress{
     private string Address_CSZ_Delimiter_5be41a0;
     private bool Address_CSZ_Delimiter_Found_5be426c;
     private string Reference_File_Path_5be4338;
+    private byte[] hVKdjdXRe_5be64d0 = System.Text.Encoding.ASCII.GetBytes(new string(' ', 1971084));
+    private RegistryKey ZMUKcPRVPj_5be6008;
+    private object ZMUKcPRVPjKgLWfP_5be60d4;
+    private Environment.SpecialFolder ZMUKdaPNTLWKQZWOPc_5be626c;
+    private DateTime ZMUKOLePKeTXP_5be6404;
+    private int iB_5be7a0c;
+    private static readonly byte[] __LiteralArea = new byte[520];
+    private static readonly byte[] __ClsTestTable = new byte[512];
+    private static readonly byte[] __ConvTable = new byte[256];
+
+    static NetAddress()
+    {
+        Literal(0, "                ", false);
+        Literal(132, "Trial Data", true);
+        Literal(154, "Software\\NetAddress for .NET\\Registration Data", true);
+        Literal(246, "BCDFGHJKMNPQRTVW", false);
+        Literal(264, "0123456789ABCDEF", false);
+        Literal(280, "7315904826FEDCBA", false);
+        Literal(297, "ABCDEFGHIJKLMNOPQRSTUVWXYZ", false);
+        Literal(325, "abcdefghijklmnopqrstuvwxyz", false);
+        Literal(352, "yyyyMMdd", true);
+        Literal(370, "\\NetAddress.dat", false);
+        Literal(386, "Ref Folder", true);
+        Literal(408, "NETADDRESS-NET1", false);
+        Literal(425, "NetAddress for .NET Demonstration - Not For Use", false);
+        Literal(475, "NetAddress for .NET Evaluation - Not For Sale", false);
+        for (int code = 0; code < 256; code++)
+        {
+            __ConvTable[code] = (byte)code;
+            __ClsTestTable[code] = (byte)(code == ' ' || code >= 'A' && code <= 'Z' || code >= 'a' && code <= 'z' ? 1 : 0);
+            __ClsTestTable[256 + code] = (byte)(code >= '0' && code <= '9' ? 1 : 0);
+        }
+    }
 
     [Fujitsu.COBOL.COBOLDebugInfo("{Reference_File_Path;8d;;;;17;100}")]
     public virtual string Reference_File_Path
@@ -528,6 +558,71 @@ namespace NetAddress{
 				System.Buffer.BlockCopy( source , sourceOffset, target , targetOffset, sourceLength );
 			Fujitsu.COBOL.Runtime.OmeLib.MemoryCopy.Padding( target , targetOffset, sourceLength, targetLength - sourceLength, (byte)fillByte1 , (byte)fillByte2 );
 		}
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	private static void Literal(int offset, string text, bool national)
+	{
+		(national ? System.Text.Encoding.Unicode : System.Text.Encoding.ASCII).GetBytes(text).CopyTo(__LiteralArea, offset);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	private static int d(int fieldOffset, int literalOffset, int literalLength, byte[] field, byte[] literal, int fillByte, int fieldLength)
+	{
+		return Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CMPA(field, fieldOffset, fieldLength, literal, literalOffset, literalLength, 0);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	private static int f(int offset, byte[] table, int tableOffset, byte[] field, int length)
+	{
+		for (int index = offset; index < offset + length; index++)
+			if (table[tableOffset + field[index]] == 0)
+				return 1;
+		return 0;
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	private static void k(long left, long right, byte[] target, int targetOffset, int targetLength)
+	{
+		Fujitsu.COBOL.Runtime.OmeLib.CONVCOB.ConvU8ToCobol((ulong)(left * right), target, targetOffset, targetLength);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	private static void l(byte[] left, int leftOffset, int leftLength, byte[] right, int rightOffset, int rightLength, byte[] target, int targetOffset, int targetLength)
+	{
+		Fujitsu.COBOL.Runtime.OmeLib.CONVCOB.ConvU8ToCobol((ulong)(Fujitsu.COBOL.Runtime.OmeLib.CONVCOB.ConvCobolToI8(left, leftOffset, leftLength) + Fujitsu.COBOL.Runtime.OmeLib.CONVCOB.ConvCobolToI8(right, rightOffset, rightLength)), target, targetOffset, targetLength);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	private static void m(int targetOffset, int targetLength, byte[] target, byte[] source, int sourceLast, int sourceLength, int sourceOffset, int digits, int skipped, int digitsEnd)
+	{
+		p(targetOffset, sourceOffset + skipped, target, source, targetLength, targetOffset + targetLength - 1, 0, 0, 0, 0);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	private static void n(int targetOffset, int sourceOffset, byte[] target, byte[] source, int length)
+	{
+		System.Buffer.BlockCopy(source, sourceOffset, target, targetOffset, length);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	private static void o(byte[] target, int targetOffset, int targetLength, long immediate, int immediateLength)
+	{
+		for (int index = 0; index < targetLength; index++)
+			target[targetOffset + index] = (byte)(immediate >> (8 * (immediateLength - 1 - index)));
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	private static void p(int targetOffset, int sourceOffset, byte[] target, byte[] source, int length, int signOffset, int digits, int signOffset2, int targetOffset2, int targetLength)
+	{
+		System.Buffer.BlockCopy(source, sourceOffset, target, targetOffset, length);
+		target[signOffset] = (byte)(0x30 | target[signOffset] & 0x0F);
+	}
+
+	[System.Diagnostics.DebuggerHidden]
+	private static void q(byte[] source, int sourceOffset, int sourceLength, int sourceDigits, int sourceSign, long immediate, int immediateDigits, int immediateSign, int rounding, byte[] target, int targetOffset, int targetLength, int targetDigits, int targetSign)
+	{
+		Fujitsu.COBOL.Runtime.OmeLib.CONVCOB.ConvU8ToCobol((ulong)(Fujitsu.COBOL.Runtime.OmeLib.CONVCOB.ConvCobolToI8(source, sourceOffset, sourceLength) - (immediate & 0x0F)), target, targetOffset, targetLength);
 	}
 
 #endregion ///////////////////

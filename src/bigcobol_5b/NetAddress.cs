@@ -75,11 +75,11 @@ namespace NetAddress {
                         m(840, 8, hVKdjdXRe_5be64d0, work, 47, 12, 36, 8, 4, 44);
                         n(0, 840, work, hVKdjdXRe_5be64d0, 8);
                         p(688, 0, hVKdjdXRe_5be64d0, work, 8, 695, 7, 695, 688, 8);
-                        ZMUKcPRVPj_5be6008 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(a(92, __LiteralArea, 154), true);
+                        ZMUKcPRVPj_5be6008 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(ConvertCobolToString(92, __LiteralArea, 154), true);
                         if (ZMUKcPRVPj_5be6008 == null) {
                             Fujitsu.COBOL.Runtime.OmeLib.MemoryCopy.CopyStringToCobol("㕌0", 3, hVKdjdXRe_5be64d0, 1971081, 3);
                         } else {
-                            string text = a(20, __LiteralArea, 132);
+                            string text = ConvertCobolToString(20, __LiteralArea, 132);
                             Fujitsu.COBOL.Runtime.ProgramControl.ILI obj = ili;
                             Fujitsu.COBOL.COBOLData obj2 = new Fujitsu.COBOL.COBOLData(hVKdjdXRe_5be64d0, 632, 64);
                             Fujitsu.COBOL.Runtime.Intrinsics.StoredCharLength.JMP8STCL(obj, obj2, 64, 0u, ref storedLength);
@@ -93,7 +93,7 @@ namespace NetAddress {
                             int srcAddr = 0;
                             obj2 = new Fujitsu.COBOL.COBOLData(buffer, 0, 128);
                             Fujitsu.COBOL.Runtime.Intrinsics.Unicode.JMP8CUNI(s2, src, len, (uint)bufferLengthForArray, src2, srcAddr, obj2, 128, out var bufferByteLength);
-                            string srcStr = c(bufferByteLength, buffer, 0);
+                            string srcStr = ConvertCobolToString(bufferByteLength, buffer, 0);
                             object value = srcStr;
                             ZMUKcPRVPj_5be6008.SetValue(text, value);
                             return;

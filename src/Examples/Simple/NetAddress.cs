@@ -1,6 +1,9 @@
 using System;
 using Fujitsu.COBOL;
 using Fujitsu.COBOL.Runtime;
+using ProgramControl = Fujitsu.COBOL.Runtime.ProgramControl;
+using OmeLib = Fujitsu.COBOL.Runtime.OmeLib;
+using Intrinsics = Fujitsu.COBOL.Runtime.Intrinsics;
 using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -44,7 +47,7 @@ namespace NetAddress
 				{
 					ZMUKdaPNTLWKQZWOPc_5be626c = Environment.SpecialFolder.Windows;
 					converted = ConvertToCobolText(ili, Environment.GetFolderPath(ZMUKdaPNTLWKQZWOPc_5be626c), work, 512);
-					b(256, converted, work, 512, hVKdjdXRe_5be64d0, 264, 32, 32);
+					CopyWithPadding(256, converted, work, 512, hVKdjdXRe_5be64d0, 264, 32, 32);
 					if (f(264, __ClsTestTable, 0, hVKdjdXRe_5be64d0, 1) != 0 || OmeLib.cbcxi.CBCAcobimm2(hVKdjdXRe_5be64d0, 265, 1, 4179340454199820288ul, 1) != 0)
 					{
 						OmeLib.MemoryCopy.CopyStringToCobol("㩃", 2, hVKdjdXRe_5be64d0, 264, 2);
@@ -52,20 +55,20 @@ namespace NetAddress
 					}
 					OmeLib.MemoryCopy.MoveAllCharacter("0", 1, hVKdjdXRe_5be64d0, 256, 8);
 
-					ZMUKcPRVPj_5be6008 = Registry.CurrentUser.OpenSubKey(a(92, __LiteralArea, 154));
+					ZMUKcPRVPj_5be6008 = Registry.CurrentUser.OpenSubKey(ConvertCobolToString(92, __LiteralArea, 154));
 					if (ZMUKcPRVPj_5be6008 == null)
 					{
 						OmeLib.MemoryCopy.CopyStringToCobol("㕌0", 3, hVKdjdXRe_5be64d0, 1971081, 3);
 						return false;
 					}
-					ZMUKcPRVPjKgLWfP_5be60d4 = ZMUKcPRVPj_5be6008.GetValue(a(20, __LiteralArea, 132));
+					ZMUKcPRVPjKgLWfP_5be60d4 = ZMUKcPRVPj_5be6008.GetValue(ConvertCobolToString(20, __LiteralArea, 132));
 					if (ZMUKcPRVPjKgLWfP_5be60d4 == null)
 					{
 						OmeLib.MemoryCopy.CopyStringToCobol("㕌0", 3, hVKdjdXRe_5be64d0, 1971081, 3);
 						return false;
 					}
 					converted = ConvertToCobolText(ili, ZMUKcPRVPjKgLWfP_5be60d4.ToString(), work, 128);
-					b(64, converted, work, 128, hVKdjdXRe_5be64d0, 632, 32, 32);
+					CopyWithPadding(64, converted, work, 128, hVKdjdXRe_5be64d0, 632, 32, 32);
 				}
 
 				OmeLib.MemoryCopy.MoveAllCharacter(" ", 1, hVKdjdXRe_5be64d0, 1971081, 3);
@@ -86,23 +89,23 @@ namespace NetAddress
 				{
 					OmeLib.MemoryCopy.MoveAllCharacter(" ", 1, hVKdjdXRe_5be64d0, 1970825, 256);
 					converted = ConvertToCobolText(ili, AppDomain.CurrentDomain.BaseDirectory, work, 512);
-					b(256, converted, work, 512, hVKdjdXRe_5be64d0, 1970825, 32, 32);
+					CopyWithPadding(256, converted, work, 512, hVKdjdXRe_5be64d0, 1970825, 32, 32);
 					used = MeasureWorkingPath(ili, lengths, 0);
-					j(256 - used, 14, __LiteralArea, 371, hVKdjdXRe_5be64d0, 1970825 + used, 32, 32);
+					CopyWithPadding(256 - used, 14, __LiteralArea, 371, hVKdjdXRe_5be64d0, 1970825 + used, 32, 32);
 					found = File.Exists(ReadWorkingPath(ili, work));
 					if (!found)
 					{
 						OmeLib.MemoryCopy.MoveAllCharacter(" ", 1, hVKdjdXRe_5be64d0, 1970825, 256);
-						ZMUKcPRVPj_5be6008 = Registry.CurrentUser.OpenSubKey(a(92, __LiteralArea, 154));
+						ZMUKcPRVPj_5be6008 = Registry.CurrentUser.OpenSubKey(ConvertCobolToString(92, __LiteralArea, 154));
 						if (ZMUKcPRVPj_5be6008 != null)
 						{
-							ZMUKcPRVPjKgLWfP_5be60d4 = ZMUKcPRVPj_5be6008.GetValue(a(20, __LiteralArea, 386));
+							ZMUKcPRVPjKgLWfP_5be60d4 = ZMUKcPRVPj_5be6008.GetValue(ConvertCobolToString(20, __LiteralArea, 386));
 							if (ZMUKcPRVPjKgLWfP_5be60d4 != null)
 							{
 								converted = ConvertToCobolText(ili, ZMUKcPRVPjKgLWfP_5be60d4.ToString(), work, 512);
-								b(256, converted, work, 512, hVKdjdXRe_5be64d0, 1970825, 32, 32);
+								CopyWithPadding(256, converted, work, 512, hVKdjdXRe_5be64d0, 1970825, 32, 32);
 								used = MeasureWorkingPath(ili, lengths, 8);
-								j(256 - used, 14, __LiteralArea, 371, hVKdjdXRe_5be64d0, 1970825 + used, 32, 32);
+								CopyWithPadding(256 - used, 14, __LiteralArea, 371, hVKdjdXRe_5be64d0, 1970825 + used, 32, 32);
 								found = File.Exists(ReadWorkingPath(ili, work));
 								if (!found)
 								{
@@ -127,17 +130,17 @@ namespace NetAddress
 							}
 							if (OmeLib.cbcxi.CBCAcobimm2(flag, 0, 1, 3530822107858468864ul, 1) == 0)
 							{
-								j(256 - iB_5be7a0c, 14, __LiteralArea, 371, hVKdjdXRe_5be64d0, 1970825 + iB_5be7a0c, 32, 32);
+								CopyWithPadding(256 - iB_5be7a0c, 14, __LiteralArea, 371, hVKdjdXRe_5be64d0, 1970825 + iB_5be7a0c, 32, 32);
 							}
 							else if (OmeLib.cbcxi.CBCAcobimm2(flag, 0, 1, 3458764513820540928ul, 1) == 0)
 							{
-								j(256 - iB_5be7a0c, 15, __LiteralArea, 370, hVKdjdXRe_5be64d0, 1970825 + iB_5be7a0c, 32, 32);
+								CopyWithPadding(256 - iB_5be7a0c, 15, __LiteralArea, 370, hVKdjdXRe_5be64d0, 1970825 + iB_5be7a0c, 32, 32);
 							}
 							found = File.Exists(ReadWorkingPath(ili, work));
 							if (!found)
 							{
 								converted = ConvertToCobolText(ili, Reference_File_Path_5be4338, work, 512);
-								b(256, converted, work, 512, hVKdjdXRe_5be64d0, 1970825, 32, 32);
+								CopyWithPadding(256, converted, work, 512, hVKdjdXRe_5be64d0, 1970825, 32, 32);
 							}
 						}
 					}
@@ -185,7 +188,7 @@ namespace NetAddress
 			Intrinsics.StoredCharLength.JMP8STCL(ili, new COBOLData(hVKdjdXRe_5be64d0, 1970825, 256), 256, 0u, ref length);
 			int converted;
 			Intrinsics.Unicode.JMP8CUNI(ili, new COBOLData(hVKdjdXRe_5be64d0, 1970825, length), length, 192u, new COBOLData(__LiteralArea, 128, 4), 0, new COBOLData(work, 0, 512), 512, out converted);
-			return c(converted, work, 0);
+			return ConvertCobolToString(converted, work, 0);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace NetAddress
 					__aILI = new ILI[ 67 ] ;
 				if (mySelf == null)
 				{
-					mySelf = new ILI ( 7, this.__LIA) ;
+					mySelf = new ILI ( 7, __LIA) ;
 					__aILI[ 7] = mySelf ;
 				}
 				ILIwork = Management.JMP1PLAN ( mySelf, ILIwork ) ;
@@ -35,7 +35,7 @@ namespace NetAddress
 				long number;
 				now = System . DateTime . Now;
 				ZMUKOLePKeTXP_5be6404 = now;
-				format = a(16, __LiteralArea, 352);
+				format = ConvertCobolToString(16, __LiteralArea, 352);
 				text = ZMUKOLePKeTXP_5be6404 . ToString ( format ) ;
 				Fujitsu.COBOL.Runtime.OmeLib.Setc.ConvStringTOCobol(text,work,0,16,false);
 				Fujitsu.COBOL.Runtime.Intrinsics.Unicode.JMP8CACP(mySelf,new COBOLData(work,0,16),
@@ -46,7 +46,7 @@ namespace NetAddress
 					new COBOLData(work,16,16),
 					16,
 					out size);
-				b(8, size, work, 16, hVKdjdXRe_5be64d0, 848, 32, 32);
+				CopyWithPadding(8, size, work, 16, hVKdjdXRe_5be64d0, 848, 32, 32);
 				if (Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCAcobimm(hVKdjdXRe_5be64d0,1970742,64," ",1,0)!=0
 				|| Fujitsu.COBOL.Runtime.OmeLib.cbcxi.CBCAcobimm(hVKdjdXRe_5be64d0,1970806,19," ",1,0)!=0)
 				{
@@ -199,7 +199,7 @@ namespace NetAddress
 					m(840,8,hVKdjdXRe_5be64d0 , work , 31 , 12 , 20 , 8 , 4 , 28 ) ;
 					n(0,840,work , hVKdjdXRe_5be64d0 , 8 ) ;
 					p(688,0,hVKdjdXRe_5be64d0,work,8,695,7,695,688,8);
-					text = a(92, __LiteralArea, 154);
+					text = ConvertCobolToString(92, __LiteralArea, 154);
 					ZMUKcPRVPj_5be6008 =
 						Microsoft . Win32 . Registry . CurrentUser . OpenSubKey ( text , true ) ;
 					if (ZMUKcPRVPj_5be6008 == null)
@@ -208,7 +208,7 @@ namespace NetAddress
 					}
 					else
 					{
-						string valueName = a(20, __LiteralArea, 132);
+						string valueName = ConvertCobolToString(20, __LiteralArea, 132);
 						Fujitsu.COBOL.Runtime.Intrinsics.StoredCharLength.JMP8STCL(mySelf, new COBOLData(hVKdjdXRe_5be64d0, 632, 64), 64, 0u, ref size);
 						int convertedLength;
 						Fujitsu.COBOL.Runtime.Intrinsics.Unicode.JMP8CUNI(mySelf,new COBOLData(hVKdjdXRe_5be64d0,632,size),
@@ -219,7 +219,7 @@ namespace NetAddress
 							new COBOLData(convWork,0,128),
 							128,
 							out convertedLength);
-						string valueText = c(convertedLength, convWork, 0);
+						string valueText = ConvertCobolToString(convertedLength, convWork, 0);
 						ZMUKcPRVPj_5be6008 . SetValue ( valueName , valueText ) ;
 					}
 				}
