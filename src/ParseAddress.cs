@@ -13,6 +13,7 @@ namespace NetAddress
     private static readonly Regex ordinalName = new Regex("^([0-9]+)(ST|ND|RD|TH)$");
     private static readonly Regex numberSuite = new Regex("^([0-9]+)-([0-9A-Z]+)$");
     // Kind, then the words of each PO box, rural route, highway contract, military and general delivery form.
+    private static readonly string[] upperWords = { "PO", "RR", "HC", "PSC", "CMR" };
     private static readonly string[] addressForms = { "PPO BOX", "PP O BOX", "PPOB", "PPOST OFFICE BOX", "PBOX", "RRR", "RRURAL ROUTE", "HHC", "HHIGHWAY CONTRACT", "MPSC", "MCMR", "GGENERAL DELIVERY" };
 
     [Fujitsu.COBOL.COBOLInternalName("Parse_Address")]
@@ -164,23 +165,28 @@ namespace NetAddress
                     number = combined.Groups[1].Value;
                     suite = "# " + combined.Groups[2].Value;
                 }
-                if (at + 1 < words.Length && Reference('D', words[at]) != null && Reference('S', words[at + 1]) == null)
+                string[] direction = at + 1 < words.Length && Reference('S', words[at + 1]) == null ? Reference('D', words[at]) : null;
+                if (direction != null)
                 {
-                    preDir = Reference('D', words[at])[0];
-                    preDirFull = Reference('D', words[at++])[1];
+                    preDir = direction[0];
+                    preDirFull = direction[1];
+                    at++;
                 }
                 int first = at;
                 while (at < words.Length && (at == first || Reference('S', words[at]) == null && Reference('U', words[at]) == null))
                     at++;
                 name = string.Join(" ", words, first, at - first);
-                if (Numeric_Street_Conversion_5bb3d78 && Reference('O', name) != null)
-                    name = Reference('O', name)[0];
+                string[] numbered = Reference('O', name);
+                if (Numeric_Street_Conversion_5bb3d78 && numbered != null)
+                    name = numbered[0];
                 if (Numeric_Street_No_Ordinal_5bb3e44)
                     name = ordinalName.Replace(name, "$1");
-                if (at < words.Length && Reference('S', words[at]) != null)
+                string[] streetSuffix = at < words.Length ? Reference('S', words[at]) : null;
+                if (streetSuffix != null)
                 {
-                    suffix = Reference('S', words[at])[0];
-                    suffixFull = Reference('S', words[at++])[1];
+                    suffix = streetSuffix[0];
+                    suffixFull = streetSuffix[1];
+                    at++;
                     if (at < words.Length && Reference('D', words[at]) != null)
                         postDir = Reference('D', words[at++])[0];
                 }
@@ -271,7 +277,8 @@ namespace NetAddress
         for (int index = 0; index < words.Length; index++)
         {
             string word = words[index];
-            if (Reference('D', word) != null && Reference('D', word)[0] == word || Array.IndexOf(new[] { "PO", "RR", "HC", "PSC", "CMR" }, word) >= 0)
+            string[] direction = Reference('D', word);
+            if (direction != null && direction[0] == word || Array.IndexOf(upperWords, word) >= 0)
                 continue;
             word = word.ToLowerInvariant();
             int letter = word.IndexOfAny("abcdefghijklmnopqrstuvwxyz".ToCharArray());

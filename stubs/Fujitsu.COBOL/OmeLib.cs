@@ -46,26 +46,18 @@ namespace Fujitsu.COBOL.Runtime.OmeLib
         // Compares a field with a figurative constant repeated over its length.
         public static int CBCAcobimm(byte[] field, int offset, int length, string figurative, int figurativeLength, int option)
         {
-            byte[] bytes = MemoryCopy.Bytes(figurative);
-            for (int index = 0; index < length; index++)
-            {
-                int difference = field[offset + index] - bytes[index % bytes.Length];
-                if (difference != 0)
-                    return difference;
-            }
-            return 0;
+            byte[] repeated = new byte[length];
+            MemoryCopy.MoveAllCharacter(figurative, figurativeLength, repeated, 0, length);
+            return CMPA(field, offset, length, repeated, 0, length, 0);
         }
 
         // Compares a field with the first bytes of an immediate written big-endian.
         public static int CBCAcobimm2(byte[] field, int offset, int length, ulong immediate, int immediateLength)
         {
+            byte[] bytes = new byte[length];
             for (int index = 0; index < length; index++)
-            {
-                int difference = field[offset + index] - (byte)(immediate >> (56 - 8 * index));
-                if (difference != 0)
-                    return difference;
-            }
-            return 0;
+                bytes[index] = (byte)(immediate >> (56 - 8 * index));
+            return CMPA(field, offset, length, bytes, 0, length, 0);
         }
 
         // Compares two fields byte by byte, the shorter one padded with spaces.
