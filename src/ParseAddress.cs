@@ -165,7 +165,7 @@ namespace NetAddress
                     number = combined.Groups[1].Value;
                     suite = "# " + combined.Groups[2].Value;
                 }
-                string[] direction = at + 1 < words.Length && Reference('S', words[at + 1]) == null ? Reference('D', words[at]) : null;
+                string[] direction = at + 1 < words.Length && (Reference('S', words[at + 1]) == null || at + 2 < words.Length && Reference('S', words[at + 2]) != null) ? Reference('D', words[at]) : null;
                 if (direction != null)
                 {
                     preDir = direction[0];
@@ -193,9 +193,11 @@ namespace NetAddress
                 street = Join(number, preDir, name, suffix, postDir);
                 complete = name != "" && suffix != "";
             }
-            if ((type == "S" || type == "U") && at < words.Length && Reference('U', words[at]) != null)
+            if ((type == "S" || type == "U") && suite == "" && at < words.Length && Reference('U', words[at]) != null)
             {
                 string designator = Reference('U', words[at++])[0];
+                if (at + 1 < words.Length && words[at] == "#")
+                    at++;
                 string value = at < words.Length ? words[at++] : "";
                 suite = Join(designator, value);
                 complete = type == "S" ? complete : value != "";

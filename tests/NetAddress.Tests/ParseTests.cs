@@ -70,6 +70,8 @@ namespace NetAddress.Tests
         [InlineData("9 S Elm Ave E #5", "9|S|SOUTH|ELM|AVE|AVENUE|E|# 5")]
         [InlineData("9 Park", "9|||PARK||||")]
         [InlineData("9 St James Pl", "9|||ST JAMES|PL|PLACE||")]
+        [InlineData("9 S Park Ave", "9|S|SOUTH|PARK|AVE|AVENUE||")]
+        [InlineData("12 Main St Apt #5", "12|||MAIN|ST|STREET||APT 5")]
         public void DirectionalsAndSuffixesAsNamesAndParts(string line, string parts)
         {
             Assert.Equal(parts, Parts(Parse(line)));
@@ -86,13 +88,15 @@ namespace NetAddress.Tests
         }
 
         [Theory]
-        [InlineData(true, "1200", "# B")]
-        [InlineData(false, "1200-B", "")]
-        public void NumberSuiteSplit(bool combined, string number, string suite)
+        [InlineData("1200-B Oak Dr", true, "1200", "# B", "")]
+        [InlineData("1200-B Oak Dr", false, "1200-B", "", "")]
+        [InlineData("1200-B Oak Dr Apt 5", true, "1200", "# B", "APT 5")]
+        public void NumberSuiteSplit(string line, bool combined, string number, string suite, string trailing)
         {
-            var a = Parse("1200-B Oak Dr", x => x.Street_Number_Suite_Combined = combined);
+            var a = Parse(line, x => x.Street_Number_Suite_Combined = combined);
             Assert.Equal(number, a.Street_Number);
             Assert.Equal(suite, a.Address_Out_Suite);
+            Assert.Equal(trailing, a.Address_Trailing_Data);
         }
 
         [Theory]
