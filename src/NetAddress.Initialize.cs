@@ -152,7 +152,7 @@ namespace NetAddress
 					OmeLib.MemoryCopy.CopyStringToCobol("㍒5", 3, hVKdjdXRe_5be64d0, 1971081, 3);
 					return false;
 				}
-				if (!ageKWZLOKcQ())
+				if (!LoadReferenceFile())
 				{
 					return false;
 				}

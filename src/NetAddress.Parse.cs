@@ -64,9 +64,9 @@ namespace NetAddress
         }
     }
 
-    // pvt-load-rf: KIND|ABBREVIATION|FULL|OTHER SPELLINGS, one entry a line, '*' starts a comment.
-    [Fujitsu.COBOL.COBOLInternalName("ageKWZLOKcQ")]
-    private bool ageKWZLOKcQ()
+    // The reference file: KIND|ABBREVIATION|FULL|OTHER SPELLINGS, one entry a line, '*' starts a comment.
+    [Fujitsu.COBOL.COBOLInternalName("LoadReferenceFile")]
+    private bool LoadReferenceFile()
     {
         Fujitsu.COBOL.Runtime.ProgramControl.ILI COBOLMgr_iLI = GetIli(4);
         int iJumpTo = Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(COBOLMgr_iLI, 0);

@@ -54,14 +54,14 @@ namespace NetAddress.Tests
         public void TheShippedReferenceFileLoads()
         {
             var address = new NetAddress { Reference_File_Path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NetAddress.dat") };
-            Assert.True((bool)Private(address, "ageKWZLOKcQ"));
+            Assert.True((bool)Private(address, "LoadReferenceFile"));
         }
 
         [Fact]
         public void AMissingReferenceFileGivesR35()
         {
             var address = new NetAddress { Reference_File_Path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "missing", "NetAddress.dat") };
-            Assert.False((bool)Private(address, "ageKWZLOKcQ"));
+            Assert.False((bool)Private(address, "LoadReferenceFile"));
             Assert.Equal("R35", Stored(address, 1971081, 3));
         }
     }

@@ -10,7 +10,7 @@ namespace NetAddress.Tests
         static NetAddress Parse(string line, Action<NetAddress> options = null)
         {
             var address = new NetAddress { Reference_File_Path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NetAddress.dat"), Address_In = line };
-            Assert.True((bool)LicenceTests.Private(address, "ageKWZLOKcQ"));
+            Assert.True((bool)LicenceTests.Private(address, "LoadReferenceFile"));
             options?.Invoke(address);
             LicenceTests.Private(address, "ParseAddressLine");
             return address;
