@@ -80,11 +80,7 @@ namespace NetAddress{
         int iJumpTo = Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(COBOLMgr_iLI, 0);
         try 
         {
-            byte[] tPD=new byte[8];
-        {
         this.Reference_File_Path_5be4338 = value;
-        }
-
         }
         finally 
         {
@@ -149,11 +145,7 @@ namespace NetAddress{
         int iJumpTo = Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(COBOLMgr_iLI, 0);
         try 
         {
-            byte[] tPD=new byte[8];
-        {
         this.Address_CSZ_Delimiter_5be41a0 = value;
-        }
-
         }
         finally 
         {
@@ -194,11 +186,7 @@ namespace NetAddress{
         int iJumpTo = Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(COBOLMgr_iLI, 0);
         try 
         {
-            byte[] tPD=new byte[8];
-        {
         this.Address_CSZ_Combined_5be40d4 = value;
-        }
-
         }
         finally 
         {
@@ -239,11 +227,7 @@ namespace NetAddress{
         int iJumpTo = Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(COBOLMgr_iLI, 0);
         try 
         {
-            byte[] tPD=new byte[8];
-        {
         this.Box_POB_Conversion_5be4008 = value;
-        }
-
         }
         finally 
         {
@@ -284,11 +268,7 @@ namespace NetAddress{
         int iJumpTo = Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(COBOLMgr_iLI, 0);
         try 
         {
-            byte[] tPD=new byte[8];
-        {
         this.Street_Number_Suite_Combined_5bb3f10 = value;
-        }
-
         }
         finally 
         {
@@ -329,11 +309,7 @@ namespace NetAddress{
         int iJumpTo = Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(COBOLMgr_iLI, 0);
         try 
         {
-            byte[] tPD=new byte[8];
-        {
         this.Numeric_Street_No_Ordinal_5bb3e44 = value;
-        }
-
         }
         finally 
         {
@@ -374,11 +350,7 @@ namespace NetAddress{
         int iJumpTo = Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(COBOLMgr_iLI, 0);
         try 
         {
-            byte[] tPD=new byte[8];
-        {
         this.Numeric_Street_Conversion_5bb3d78 = value;
-        }
-
         }
         finally 
         {
@@ -419,11 +391,7 @@ namespace NetAddress{
         int iJumpTo = Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(COBOLMgr_iLI, 0);
         try 
         {
-            byte[] tPD=new byte[8];
-        {
         this.Capitalization_5bb3cac = value;
-        }
-
         }
         finally 
         {
@@ -464,11 +432,7 @@ namespace NetAddress{
         int iJumpTo = Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(COBOLMgr_iLI, 0);
         try 
         {
-            byte[] tPD=new byte[8];
-        {
         this.CSZ_In_5bb3be0 = value;
-        }
-
         }
         finally 
         {
@@ -509,11 +473,7 @@ namespace NetAddress{
         int iJumpTo = Fujitsu.COBOL.Runtime.ProgramControl.Management.JMP1PLAN(COBOLMgr_iLI, 0);
         try 
         {
-            byte[] tPD=new byte[8];
-        {
         this.Address_In_5bb3b14 = value;
-        }
-
         }
         finally 
         {
