@@ -12,8 +12,8 @@ namespace NetAddress
     private Dictionary<string, string[]> referenceWords = new Dictionary<string, string[]>();
     private static readonly Regex ordinalName = new Regex("^([0-9]+)(ST|ND|RD|TH)$");
     private static readonly Regex numberSuite = new Regex("^([0-9]+)-([0-9A-Z]+)$");
-    // Kind, then the words of each PO box, rural route, highway contract, military and general delivery form.
     private static readonly string[] upperWords = { "PO", "RR", "HC", "PSC", "CMR" };
+    // Kind, then the words of each PO box, rural route, highway contract, military and general delivery form.
     private static readonly string[] addressForms = { "PPO BOX", "PP O BOX", "PPOB", "PPOST OFFICE BOX", "PBOX", "RRR", "RRURAL ROUTE", "HHC", "HHIGHWAY CONTRACT", "MPSC", "MCMR", "GGENERAL DELIVERY" };
 
     [Fujitsu.COBOL.COBOLInternalName("Parse_Address")]
